@@ -45,6 +45,7 @@ namespace mPayPalAbruf
                         break;
                     case PayPalAction.Normal:
                         // Window Debug see method ShowDebugDesign()
+                        ShowDebugDesign();
                         break;
                     default:
                         Process.GetCurrentProcess().Kill();

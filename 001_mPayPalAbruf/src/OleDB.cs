@@ -29,12 +29,12 @@ namespace mPayPalAbruf
         /// <summary>
         /// Liest aus der geöffneten Datenbank den Inhalt und gibt diesen als DataSet zurück. Irgendein Check, ob die Verbindung geöffnet ist, findet hier nicht statt.
         /// </summary>
-        public DataSet ReadFromDatabase(string query)
+        public DataSet ReadFromDatabase(string query, params object[] values)
         {
             try
             {
                 var dataset = new DataSet();
-                var oleDbDataAdapter = new OleDbDataAdapter(query, oleDbConnection);
+                var oleDbDataAdapter = new OleDbDataAdapter(CreateCommand(query, values));
                 oleDbDataAdapter.Fill(dataset);
                 return dataset;
             }
@@ -46,17 +46,30 @@ namespace mPayPalAbruf
             }
         }
 
-        public void WriteToDatabase(string query)
+        public void WriteToDatabase(string query, params object[] values)
         {
             try
             {
-                var oleDbCommand = new OleDbCommand(query, oleDbConnection);
+                var oleDbCommand = CreateCommand(query, values);
                 oleDbCommand.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
                 throw new Exception(ex.Message);
             }
+        }
+
+        /// <summary>
+        /// Jet takes the values by position, one for each ? in the query; dates go as OleDbType.Date.
+        /// </summary>
+        private OleDbCommand CreateCommand(string query, object[] values)
+        {
+            var oleDbCommand = new OleDbCommand(query, oleDbConnection);
+            foreach (var value in values)
+            {
+                oleDbCommand.Parameters.Add(value is DateTime ? new OleDbParameter { OleDbType = OleDbType.Date, Value = value } : new OleDbParameter { Value = value });
+            }
+            return oleDbCommand;
         }
 
         /// <summary>

@@ -41,7 +41,7 @@ namespace mPayPalAbruf
             ClearSaldos(account.ID, oleDB, start);
             var transactions = GetTransactionSumsGroupedByDate(oleDB, account.ID, start);
             cursor = Cursors.Wait;
-            var saldos = CalcSaldos(transactions);
+            var saldos = CalcSaldos(transactions, GetOpeningSaldo(oleDB, account.ID, start));
             UpdateSaldos(saldos, account.ID, account.Währung,  oleDB);
             cursor = Cursors.Arrow;
             oleDB.CloseConnection();
@@ -57,7 +57,7 @@ namespace mPayPalAbruf
             // Decimal separators are turned into periods because Jet SQL expects them there; for
             // example 1234,5 becomes 1234.5.
             var sqlCommandList = saldos.Select(saldo => string.Format("INSERT INTO Kontostand (AufNr, Datum, AnfSaldo, EndSaldo, Waehrung) VALUES ({0}, {1}, {2}, {3}, '{4}')", id, saldo.Key.ToOADate().ToString().Replace(",", "."), saldo.Value.Item1.ToString().Replace(",", "."), saldo.Value.Item2.ToString().Replace(",", "."), safeWaehrung)).ToList();
-            sqlCommandList.ForEach(oleDb.WriteToDatabase);
+            sqlCommandList.ForEach(command => oleDb.WriteToDatabase(command));
         }
 
         private static void ClearSaldos(int id, OleDB oleDb, DateTime? start = null)
@@ -66,12 +66,26 @@ namespace mPayPalAbruf
         }
 
         /// <summary>
-        /// Walks the days in the order the query returned them (ascending by date) and carries each
-        /// closing balance forward as the next opening balance.
+        /// The closing balance stored for the last day before start, which opens the first rebuilt
+        /// day; 0 without a start or without such a day.
         /// </summary>
-        private static Dictionary<DateTime, Tuple<decimal, decimal>> CalcSaldos(Dictionary<DateTime, decimal> transactions)
+        private static decimal GetOpeningSaldo(OleDB oleDb, int id, DateTime? start)
         {
-            var saldo = 0.0M;
+            if (start == null)
+            {
+                return 0;
+            }
+            var rows = oleDb.ReadFromDatabase("SELECT TOP 1 EndSaldo FROM Kontostand WHERE AufNr = ? AND Datum < ? ORDER BY Datum DESC", id, start).Tables[0].Rows;
+            return rows.Count == 0 ? 0 : Convert.ToDecimal(rows[0][0]);
+        }
+
+        /// <summary>
+        /// Walks the days in the order the query returned them (ascending by date), starting from
+        /// the given opening balance, and carries each closing balance forward as the next opening
+        /// balance.
+        /// </summary>
+        private static Dictionary<DateTime, Tuple<decimal, decimal>> CalcSaldos(Dictionary<DateTime, decimal> transactions, decimal saldo)
+        {
             var dictionary = new Dictionary<DateTime, Tuple<decimal, decimal>>();
             for (int k = 0; k <= transactions.Count - 1; k++)
             {
