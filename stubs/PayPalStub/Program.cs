@@ -76,11 +76,19 @@ XElement Answer(Account account, string operation, XElement request)
 
 XElement Search(Account account, string startDate, string endDate, string transactionId, string transactionClass)
 {
-    var start = startDate == null ? DateTime.MinValue : XmlConvert.ToDateTime(startDate, XmlDateTimeSerializationMode.Utc);
-    var end = endDate == null ? DateTime.UtcNow : XmlConvert.ToDateTime(endDate, XmlDateTimeSerializationMode.Utc);
-    var found = account.Transactions
-        .Where(t => t.Timestamp.ToUniversalTime() >= start && t.Timestamp.ToUniversalTime() <= end)
-        .Where(t => transactionId == null || t.ID == transactionId)
+    IEnumerable<Transaction> matching = account.Transactions;
+    if (transactionId != null)
+    {
+        // A search by TransactionID leaves out the dates: the library then sends no StartDate of its own.
+        matching = matching.Where(t => t.ID == transactionId);
+    }
+    else
+    {
+        var start = XmlConvert.ToDateTime(startDate, XmlDateTimeSerializationMode.Utc);
+        var end = endDate == null ? DateTime.UtcNow : XmlConvert.ToDateTime(endDate, XmlDateTimeSerializationMode.Utc);
+        matching = matching.Where(t => t.Timestamp.ToUniversalTime() >= start && t.Timestamp.ToUniversalTime() <= end);
+    }
+    var found = matching
         .Where(t => transactionClass != "BalanceAffecting" || completed.Contains(t.Status))
         .OrderByDescending(t => t.Timestamp).ToList();
     var results = found.Take(100).Select(t => new XElement(ebl + "PaymentTransactions",

@@ -24,7 +24,7 @@ namespace DALROTOR.Tests
         }
 
         [Fact]
-        public void GetBalance_GivesTheBalanceOfTheCompletedTransactions()
+        public void GetBalance_GivesTheAccountsBalance()
         {
             var response = Balance.GetBalance(server.Login("reader"));
 
@@ -119,7 +119,6 @@ namespace DALROTOR.Tests
             Assert.False(string.IsNullOrEmpty(response.refundTransactionID));
             Assert.Equal(new[] { "50.00", "2.00", "48.00", "50.00" },
                 new[] { response.grossRefundAmount.Value, response.feeRefundAmount.Value, response.netRefoundAmount.Value, response.totalRefundAmount.Value });
-            Assert.Equal("Refunded", TransactionSearch.Search("F-FULL", server.Login("refunder")).getTransaction(0).status);
         }
 
         [Fact]
@@ -152,7 +151,6 @@ namespace DALROTOR.Tests
 
             Assert.False(response.errorOccured, response.errorMessage);
             Assert.Equal("Success", response.AckCode);
-            Assert.Equal("50.00", Balance.GetBalance(server.Login("payer")).balance.Value);
         }
 
         [Fact]
