@@ -136,9 +136,11 @@ namespace mPayPalAbruf
                 var dataTable = oleDB.ReadFromDatabase(query).Tables[0];
                 foreach (DataRow row in dataTable.Rows)
                 {
-                    // This delete matches on TransId alone, so it removes every copy of the ID,
-                    // the first one included, and in all accounts.
-                    oleDB.WriteToDatabase("DELETE * FROM paypal WHERE TransId = '" + Convert.ToString(row.ItemArray[0]).Replace("'", "''") + "'");
+                    // One of the account's rows for the ID is kept and written back; rows of other accounts
+                    // are not touched.
+                    var kept = oleDB.ReadFromDatabase("SELECT * FROM paypal WHERE AufNr = ? AND TransId = ?", aufNr, row.ItemArray[0]).Tables[0].Rows[0].ItemArray;
+                    oleDB.WriteToDatabase("DELETE * FROM paypal WHERE AufNr = ? AND TransId = ?", aufNr, row.ItemArray[0]);
+                    oleDB.WriteToDatabase("INSERT INTO paypal VALUES (" + string.Join(", ", kept.Select(value => "?")) + ")", kept);
                 }
                 oleDB.CloseConnection();
                 return dataTable.Rows.Count;
