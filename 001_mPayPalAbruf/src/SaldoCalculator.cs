@@ -123,8 +123,8 @@ namespace mPayPalAbruf
         }
 
         /// <summary>
-        /// Deletes every row whose TransId appears more than once for the account and returns how
-        /// many such TransIds were found.
+        /// Keeps one of the account's rows for each TransId that appears more than once for the
+        /// account, deletes the account's other copies and returns how many such TransIds were found.
         /// </summary>
         public static int RemoveDoubleEntries(int aufNr, string DbPath)
         {
