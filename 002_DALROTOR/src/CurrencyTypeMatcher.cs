@@ -9,14 +9,13 @@ namespace DALROTOR
     static class CurrencyTypeMatcher
     {
         /// <summary>
-        /// A null code throws at ToUpper. Empty, padded or unknown codes give CustomCode.
+        /// A null code throws at ToUpperInvariant. Empty, padded or unknown codes give CustomCode.
         /// </summary>
         public static CurrencyCodeType MatchCode(string CurrencyCode)
         {
             // Upper-casing makes the match case-insensitive, so "eur" and "Eur" both give EUR. It
-            // follows the current culture's casing rules, so under a Turkish culture "inr" becomes
-            // a dotted-I form and falls to CustomCode.
-            string code = CurrencyCode.ToUpper();
+            // follows the invariant culture's casing rules, so "inr" gives INR under any culture.
+            string code = CurrencyCode.ToUpperInvariant();
             switch (code)
             {
                 // Each label is an upper-case three-letter code that returns the enum member of

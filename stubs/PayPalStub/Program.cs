@@ -132,7 +132,9 @@ XElement Details(Account account, Transaction t)
             new XElement(ebl + "PendingReason", t.Status == "Pending" ? "other" : "none"),
             new XElement(ebl + "ReasonCode", "none")),
         new XElement(ebl + "PaymentItemInfo",
-            new XElement(ebl + "Memo", t.Memo ?? ""))));
+            t.InvoiceID == null ? null : new XElement(ebl + "InvoiceID", t.InvoiceID),
+            t.Custom == null ? null : new XElement(ebl + "Custom", t.Custom),
+            t.Memo == null ? null : new XElement(ebl + "Memo", t.Memo))));
 }
 
 XElement Refund(Account account, string transactionId, bool full, string value, string currency, string memo)
@@ -153,12 +155,14 @@ XElement Refund(Account account, string transactionId, bool full, string value, 
         return Failure("RefundTransaction", "10009", "Transaction refused", full ? "This transaction has already been fully refunded" : "The partial refund amount must be less than or equal to the remaining amount");
     }
     var fee = Math.Round(-original.Fee * amount / original.Gross, 2);
-    var refund = new Transaction { ID = NewId(), Timestamp = DateTime.UtcNow, Type = "Refund", Status = "Completed", PayerEmail = original.PayerEmail, PayerName = original.PayerName, Gross = -amount, Fee = fee, Net = fee - amount, Memo = memo };
+    // The memo holds 255 characters; a longer one is cut and the refund answered with a warning.
+    var memoCut = memo != null && memo.Length > 255;
+    var refund = new Transaction { ID = NewId(), Timestamp = DateTime.UtcNow, Type = "Refund", Status = "Completed", PayerEmail = original.PayerEmail, PayerName = original.PayerName, Gross = -amount, Fee = fee, Net = fee - amount, Memo = memoCut ? memo.Substring(0, 255) : memo };
     account.Transactions.Add(refund);
     account.Balance += refund.Net;
     original.Refunded += amount;
     original.Status = original.Refunded == original.Gross ? "Refunded" : "Partially Refunded";
-    return Response("RefundTransaction", "Success", null,
+    return Response("RefundTransaction", memoCut ? "SuccessWithWarning" : "Success", memoCut ? Error("11604", "Memo truncated", "The memo was cut to 255 characters", "Warning") : null,
         new XElement(ns + "RefundTransactionID", refund.ID),
         Amount(ns + "NetRefundAmount", -refund.Net, account.Currency),
         Amount(ns + "FeeRefundAmount", fee, account.Currency),
@@ -240,5 +244,7 @@ class Transaction
     public decimal Fee { get; set; }
     public decimal Net { get; set; }
     public string Memo { get; set; }
+    public string InvoiceID { get; set; }
+    public string Custom { get; set; }
     public decimal Refunded { get; set; }
 }

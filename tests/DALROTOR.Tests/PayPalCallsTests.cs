@@ -90,18 +90,21 @@ namespace DALROTOR.Tests
         }
 
         [Fact]
-        public void GetDetails_GivesPayerPaymentAndReceiver()
+        public void GetDetails_GivesPayerPaymentItemAndReceiver_WithOrWithoutTheType()
         {
-            var response = TransactionDetails.GetDetails("R-PENDING", server.Login("reader"));
-
-            Assert.False(response.errorOccured, response.errorMessage);
-            Assert.Equal("kunde@example.com", response.PayerInfoPayer);
-            Assert.Equal("Kunde R-PENDING", response.Name);
-            Assert.Equal("Pending", response.PaymentInfoPaymentStatus);
-            Assert.Equal("20.00", response.PaymentInfoGrossAmountValue);
-            Assert.Equal("-1.00", response.PaymentInfoFeeAmountValue);
-            Assert.Equal(new DateTime(2026, 3, 5, 12, 0, 0, DateTimeKind.Utc), response.PaymentInfoPaymentDate.Value.ToUniversalTime());
-            Assert.Equal("PAL-reader", response.ReceiverInfoReceiverID);
+            // R-PENDING has an invoice ID and a custom value but no memo.
+            foreach (var response in new[] { TransactionDetails.GetDetails("R-PENDING", server.Login("reader")), TransactionDetails.GetDetails("R-PENDING", "Payment", server.Login("reader")) })
+            {
+                Assert.False(response.errorOccured, response.errorMessage);
+                Assert.Equal("kunde@example.com", response.PayerInfoPayer);
+                Assert.Equal("Kunde R-PENDING", response.Name);
+                Assert.Equal("Pending", response.PaymentInfoPaymentStatus);
+                Assert.Equal("20.00", response.PaymentInfoGrossAmountValue);
+                Assert.Equal("-1.00", response.PaymentInfoFeeAmountValue);
+                Assert.Equal(new DateTime(2026, 3, 5, 12, 0, 0, DateTimeKind.Utc), response.PaymentInfoPaymentDate.Value.ToUniversalTime());
+                Assert.Equal(new[] { "RE-R-PENDING", "Auftrag R-PENDING" }, new[] { response.PaymentItemInfoInvoiceID, response.PaymentItemInfoCustom });
+                Assert.Equal("PAL-reader", response.ReceiverInfoReceiverID);
+            }
         }
 
         [Fact]
@@ -130,6 +133,22 @@ namespace DALROTOR.Tests
             Assert.Equal(new[] { "10.00", "0.50", "9.50", "10.00" },
                 new[] { response.grossRefundAmount.Value, response.feeRefundAmount.Value, response.netRefoundAmount.Value, response.totalRefundAmount.Value });
             Assert.Equal(CurrencyCodeType.EUR, response.grossRefundAmount.currencyID);
+        }
+
+        [Fact]
+        public void RefundWithAWarning_IsDone_AndGivesTheRefund()
+        {
+            // The stand-in cuts a memo over 255 characters and answers with a warning.
+            var memo = string.Concat(Enumerable.Repeat("Erstattung laut Reklamation vom 3. April. ", 7));
+            var partial = RefundTransaction.RefundPartialTransaction(server.Login("refunder"), "F-MEMO", "5.00", "EUR", memo);
+            var full = RefundTransaction.RefundFullTransaction(server.Login("refunder"), "F-MEMO", memo);
+
+            Assert.All(new[] { partial, full }, response =>
+            {
+                Assert.False(response.errorOccured, response.errorMessage);
+                Assert.False(string.IsNullOrEmpty(response.refundTransactionID));
+            });
+            Assert.Equal(new[] { "5.00", "25.00" }, new[] { partial.grossRefundAmount.Value, full.grossRefundAmount.Value });
         }
 
         [Fact]

@@ -23,7 +23,7 @@ namespace DALROTOR.Tests
         {
             File.WriteAllText(accountsFile, "[" + string.Join(",",
                 Account("reader", Transaction("R-PAY", "2026-03-01", "Payment", "Completed", 100m, -3m), Transaction("R-PENDING", "2026-03-05", "Payment", "Pending", 20m, -1m), Transaction("R-TRANSFER", "2026-03-10", "Transfer", "Completed", -30m, 0m)),
-                Account("refunder", Transaction("F-FULL", "2026-04-01", "Payment", "Completed", 50m, -2m), Transaction("F-PART", "2026-04-02", "Payment", "Completed", 40m, -2m), Transaction("F-OVER", "2026-04-03", "Payment", "Completed", 40m, -2m)),
+                Account("refunder", Transaction("F-FULL", "2026-04-01", "Payment", "Completed", 50m, -2m), Transaction("F-PART", "2026-04-02", "Payment", "Completed", 40m, -2m), Transaction("F-OVER", "2026-04-03", "Payment", "Completed", 40m, -2m), Transaction("F-MEMO", "2026-04-04", "Payment", "Completed", 30m, -1m)),
                 Account("payer", Transaction("P-IN", "2026-05-01", "Payment", "Completed", 100m, 0m)),
                 Account("poor", Transaction("O-IN", "2026-05-01", "Payment", "Completed", 10m, 0m)),
                 Account("many", Enumerable.Range(1, 105).Select(i => Transaction("M-" + i, new DateTime(2025, 1, 1).AddDays(i).ToString("yyyy-MM-dd"), "Payment", "Completed", i, 0m)).ToArray())) + "]");
@@ -76,7 +76,7 @@ namespace DALROTOR.Tests
 
         private static string Transaction(string id, string day, string type, string status, decimal gross, decimal fee)
         {
-            return string.Format(CultureInfo.InvariantCulture, "{{\"ID\":\"{0}\",\"Timestamp\":\"{1}T12:00:00Z\",\"Type\":\"{2}\",\"Status\":\"{3}\",\"PayerEmail\":\"kunde@example.com\",\"PayerName\":\"Kunde {0}\",\"Gross\":{4},\"Fee\":{5},\"Net\":{6}}}", id, day, type, status, gross, fee, gross + fee);
+            return string.Format(CultureInfo.InvariantCulture, "{{\"ID\":\"{0}\",\"Timestamp\":\"{1}T12:00:00Z\",\"Type\":\"{2}\",\"Status\":\"{3}\",\"PayerEmail\":\"kunde@example.com\",\"PayerName\":\"Kunde {0}\",\"InvoiceID\":\"RE-{0}\",\"Custom\":\"Auftrag {0}\",\"Gross\":{4},\"Fee\":{5},\"Net\":{6}}}", id, day, type, status, gross, fee, gross + fee);
         }
     }
 }

@@ -49,6 +49,9 @@ namespace DALROTOR.APIMethods.Balance
                 }
                 catch(Exception ex)
                 {
+                    // A failed call may leave the client faulted. Abort releases it, so that the
+                    // Dispose of the using block does not throw in place of this response.
+                    payPalAPIAAInterfaceClient.Abort();
                
                     // ex.ToString() includes the exception type and stack trace, not just the
                     // message, unlike the MassPay wrapper.

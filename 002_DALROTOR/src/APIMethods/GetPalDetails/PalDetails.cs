@@ -60,6 +60,9 @@ namespace DALROTOR.APIMethods.GetPalDetails
                 }
                 catch(Exception ex)
                 {
+                    // A failed call may leave the client faulted. Abort releases it, so that the
+                    // Dispose of the using block does not throw in place of this response.
+                    payPalAaClient.Abort();
                     return new PalDetailsResponse
                     {
                         errorOccured = true,

@@ -76,6 +76,9 @@ namespace DALROTOR.APIMethods.MassPay
                 }
                 catch(Exception ex)
                 {
+                    // A failed call may leave the client faulted. Abort releases it, so that the
+                    // Dispose of the using block does not throw in place of this response.
+                    aaClient.Abort();
                    
                     // Unlike the other wrappers, only ex.Message is returned here, without
                     // exception type or stack trace.

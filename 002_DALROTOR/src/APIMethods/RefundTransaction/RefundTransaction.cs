@@ -44,9 +44,9 @@ namespace DALROTOR.APIMethods.RefundTransaction
                     //AA-Anfrage stellen
                     RefundTransactionResponseType refundTransactionResponse = payPalAAClient.RefundTransaction(ref customSecurityHeaderType, refundTransactionReq);
 
-                    // On success all four amounts and the refund ID are copied as returned; any of
-                    // them may be null if the provider leaves them out.
-                    if (refundTransactionResponse.Errors == null)
+                    // On success, warnings included, all four amounts and the refund ID are copied
+                    // as returned; any of them may be null if the provider leaves them out.
+                    if (refundTransactionResponse.Errors == null || refundTransactionResponse.Ack == AckCodeType.SuccessWithWarning)
                     {
                         retVal.refundTransactionID = refundTransactionResponse.RefundTransactionID;
                         retVal.netRefoundAmount = refundTransactionResponse.NetRefundAmount;
@@ -68,6 +68,9 @@ namespace DALROTOR.APIMethods.RefundTransaction
                 }
                 catch (Exception ex)
                 {
+                    // A failed call may leave the client faulted. Abort releases it, so that the
+                    // Dispose of the using block does not throw in place of this response.
+                    payPalAAClient.Abort();
                     retVal.errorOccured = true;
                     // Exceptions from the call, including errors from reading Errors[0], end up
                     // here as full exception text.
@@ -121,7 +124,7 @@ namespace DALROTOR.APIMethods.RefundTransaction
                     //AA-Anfrage stellen
                     RefundTransactionResponseType refundTransactionResponse = payPalAAClient.RefundTransaction(ref customSecurityHeaderType, refundTransactionReq);
 
-                    if (refundTransactionResponse.Errors == null)
+                    if (refundTransactionResponse.Errors == null || refundTransactionResponse.Ack == AckCodeType.SuccessWithWarning)
                     {
                         retVal.refundTransactionID = refundTransactionResponse.RefundTransactionID;
                         retVal.netRefoundAmount = refundTransactionResponse.NetRefundAmount;
@@ -140,6 +143,7 @@ namespace DALROTOR.APIMethods.RefundTransaction
                 }
                 catch (Exception ex)
                 {
+                    payPalAAClient.Abort();
                     retVal.errorOccured = true;
                     retVal.errorMessage = ex.ToString();
                     return retVal;

@@ -45,7 +45,7 @@ namespace DALROTOR.APIMethods.Transaction
                     {
 
                         //Daten eintragen
-                        if (getTransactionDetailsResponse.PaymentTransactionDetails.PayerInfo.Address != null)
+                        if (getTransactionDetailsResponse.PaymentTransactionDetails.PayerInfo != null && getTransactionDetailsResponse.PaymentTransactionDetails.PayerInfo.Address != null)
                         {
 
                             // AddressStatus is an enum turned into its name; it is never null once
@@ -58,8 +58,8 @@ namespace DALROTOR.APIMethods.Transaction
                             transactionDetailsResponse.Street1 = getTransactionDetailsResponse.PaymentTransactionDetails.PayerInfo.Address.Street1;
                             transactionDetailsResponse.Street2 = getTransactionDetailsResponse.PaymentTransactionDetails.PayerInfo.Address.Street2;
                         }
-                        // This check comes after PayerInfo.Address was already read, so it can
-                        // only be false if that access did not throw.
+                        // Without PayerInfo both payer blocks are skipped and their fields keep
+                        // their defaults.
                         if (getTransactionDetailsResponse.PaymentTransactionDetails.PayerInfo != null)
                         {
                             transactionDetailsResponse.PayerInfoPayer = getTransactionDetailsResponse.PaymentTransactionDetails.PayerInfo.Payer;
@@ -68,10 +68,8 @@ namespace DALROTOR.APIMethods.Transaction
                             // null when this block is skipped.
                             transactionDetailsResponse.PayerInfoPayerStatus = getTransactionDetailsResponse.PaymentTransactionDetails.PayerInfo.PayerStatus.ToString();
                         }
-                        // The whole item block depends on Memo being set: when Memo is null,
-                        // SalesTax, InvoiceID and Custom are also left empty even if the provider
-                        // returned them.
-                        if (getTransactionDetailsResponse.PaymentTransactionDetails.PaymentItemInfo.Memo != null)
+                        // The item fields are copied as returned, with or without a Memo.
+                        if (getTransactionDetailsResponse.PaymentTransactionDetails.PaymentItemInfo != null)
                         {
                             transactionDetailsResponse.PaymentItemInfoSalesTax = getTransactionDetailsResponse.PaymentTransactionDetails.PaymentItemInfo.SalesTax;
                             transactionDetailsResponse.PaymentItemInfoInvoiceID = getTransactionDetailsResponse.PaymentTransactionDetails.PaymentItemInfo.InvoiceID;
@@ -126,6 +124,9 @@ namespace DALROTOR.APIMethods.Transaction
                 }
                 catch (Exception ex)
                 {
+                    // A failed call may leave the client faulted. Abort releases it, so that the
+                    // Dispose of the using block does not throw in place of this response.
+                    payPalAAClient.Abort();
                     transactionDetailsResponse.errorOccured = true;
                     // Full exception text, including stack trace, is returned as the message.
                     transactionDetailsResponse.errorMessage = ex.ToString();
@@ -179,7 +180,7 @@ namespace DALROTOR.APIMethods.Transaction
                     {
 
                         //Daten eintragen
-                        if (getTransactionDetailsResponse.PaymentTransactionDetails.PayerInfo.Address != null)
+                        if (getTransactionDetailsResponse.PaymentTransactionDetails.PayerInfo != null && getTransactionDetailsResponse.PaymentTransactionDetails.PayerInfo.Address != null)
                         {
 
                             transactionDetailsResponse.AddressStatus = getTransactionDetailsResponse.PaymentTransactionDetails.PayerInfo.Address.AddressStatus.ToString();
@@ -196,9 +197,8 @@ namespace DALROTOR.APIMethods.Transaction
                             transactionDetailsResponse.PayerInfoPayerID = getTransactionDetailsResponse.PaymentTransactionDetails.PayerInfo.PayerID;
                             transactionDetailsResponse.PayerInfoPayerStatus = getTransactionDetailsResponse.PaymentTransactionDetails.PayerInfo.PayerStatus.ToString();
                         }
-                        // Memo gates the whole item block, so SalesTax, InvoiceID and Custom are
-                        // dropped whenever Memo is null.
-                        if (getTransactionDetailsResponse.PaymentTransactionDetails.PaymentItemInfo.Memo != null)
+                        // The item fields are copied as returned, with or without a Memo.
+                        if (getTransactionDetailsResponse.PaymentTransactionDetails.PaymentItemInfo != null)
                         {
                             transactionDetailsResponse.PaymentItemInfoSalesTax = getTransactionDetailsResponse.PaymentTransactionDetails.PaymentItemInfo.SalesTax;
                             transactionDetailsResponse.PaymentItemInfoInvoiceID = getTransactionDetailsResponse.PaymentTransactionDetails.PaymentItemInfo.InvoiceID;
@@ -245,6 +245,7 @@ namespace DALROTOR.APIMethods.Transaction
                 }
                 catch (Exception ex)
                 {
+                    payPalAAClient.Abort();
                     transactionDetailsResponse.errorOccured = true;
                     transactionDetailsResponse.errorMessage = ex.ToString();
                     return transactionDetailsResponse;

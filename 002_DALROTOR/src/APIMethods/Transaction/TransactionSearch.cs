@@ -122,6 +122,9 @@ namespace DALROTOR.APIMethods.Transaction
                 }
                 catch (Exception ex)
                 {
+                    // A failed call may leave the client faulted. Abort releases it, so that the
+                    // Dispose of the using block does not throw in place of this response.
+                    client.Abort();
                     // Processing for an exception if the API Call returned an exception.
                     resp.errorOccured = true;
                     // Transport faults, timeouts and quota overruns all end here, and only their
@@ -222,6 +225,7 @@ namespace DALROTOR.APIMethods.Transaction
                 }
                 catch (Exception ex)
                 {
+                    client.Abort();
                     resp.errorOccured = true;
                     resp.errorMessage = ex.Message.ToString();
                     // Processing for an exception if the API Call returned an exception.
