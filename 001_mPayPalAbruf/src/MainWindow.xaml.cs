@@ -193,7 +193,7 @@ namespace mPayPalAbruf
                     GRID_Accounts.SelectedIndex = 0;
                 }
                 var account = GRID_Accounts.SelectedItem as Account;
-                SaldoCalculator.ReCalcSaldos(Cursor, Arguments.DbPath, account);
+                SaldoCalculator.ReCalcSaldos(this, Arguments.DbPath, account);
             }
             catch (Exception ex)
             {

@@ -134,7 +134,7 @@ namespace mPayPalAbruf
             {
                 oleDB.CloseConnection();
             }
-            SaldoCalculator.ReCalcSaldos(Cursor, _dbPath, account, start.Date);
+            SaldoCalculator.ReCalcSaldos(this, _dbPath, account, start.Date);
         }
 
         /// <summary>
@@ -194,7 +194,7 @@ namespace mPayPalAbruf
             }
             if (firstChangedDay != null)
             {
-                SaldoCalculator.ReCalcSaldos(Cursor, _dbPath, account, firstChangedDay);
+                SaldoCalculator.ReCalcSaldos(this, _dbPath, account, firstChangedDay);
             }
         }
 

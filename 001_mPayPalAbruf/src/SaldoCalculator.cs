@@ -19,7 +19,7 @@ namespace mPayPalAbruf
         /// </summary>
         private static string _startDate;
 
-        internal static void ReCalcSaldos(Cursor cursor, string DbPath, Account account, DateTime? start = null)
+        internal static void ReCalcSaldos(Window window, string DbPath, Account account, DateTime? start = null)
         {
             // With a start date the run is silent; without one the user must confirm first and
             // gets a summary at the end.
@@ -40,10 +40,10 @@ namespace mPayPalAbruf
             // those from the start date on.
             ClearSaldos(account.ID, oleDB, start);
             var transactions = GetTransactionSumsGroupedByDate(oleDB, account.ID, start);
-            cursor = Cursors.Wait;
+            window.Cursor = Cursors.Wait;
             var saldos = CalcSaldos(transactions, GetOpeningSaldo(oleDB, account.ID, start));
             UpdateSaldos(saldos, account.ID, account.Währung,  oleDB);
-            cursor = Cursors.Arrow;
+            window.Cursor = Cursors.Arrow;
             oleDB.CloseConnection();
             if (start == null)
             {
