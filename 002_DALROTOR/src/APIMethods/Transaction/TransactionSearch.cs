@@ -50,16 +50,16 @@ namespace DALROTOR.APIMethods.Transaction
                 
                 try
                 {
-                    TransactionSearchResponseType TransactionSearchResponse1 = client.TransactionSearch(ref credentials, req);
-                    if (TransactionSearchResponse1.Errors != null)
+                    TransactionSearchResponseType transactionSearchResponse = client.TransactionSearch(ref credentials, req);
+                    if (transactionSearchResponse.Errors != null)
                     {
                         // Truncation is recognised only when the first error carries exactly this
                         // text. Any other first error counts as a failure, even if the truncation
                         // text appears later in the list.
-                        if (TransactionSearchResponse1.Errors[0].LongMessage != "The number of results were truncated. Please change your search parameters if you wish to see all your results.")
+                        if (transactionSearchResponse.Errors[0].LongMessage != "The number of results were truncated. Please change your search parameters if you wish to see all your results.")
                         {
                             // If APi Call Failed...  
-                            foreach (ErrorType error in TransactionSearchResponse1.Errors)
+                            foreach (ErrorType error in transactionSearchResponse.Errors)
                             {
                                 // Each error overwrites the message, so the response keeps only
                                 // the last error's code and translated text.
@@ -73,7 +73,7 @@ namespace DALROTOR.APIMethods.Transaction
                             // callers must check for "1" before discarding the result.
                             resp.errorMessage = "1";
                             resp.errorOccured = true;
-                            foreach (PaymentTransactionSearchResultType transaction in TransactionSearchResponse1.PaymentTransactions)
+                            foreach (PaymentTransactionSearchResultType transaction in transactionSearchResponse.PaymentTransactions)
                             {
                                 TransactionItem ti = new TransactionItem()
                                 {
@@ -92,9 +92,9 @@ namespace DALROTOR.APIMethods.Transaction
                             }
                         }
                     }
-                    else if (TransactionSearchResponse1.PaymentTransactions != null)
+                    else if (transactionSearchResponse.PaymentTransactions != null)
                     {
-                        foreach (PaymentTransactionSearchResultType transaction in TransactionSearchResponse1.PaymentTransactions)
+                        foreach (PaymentTransactionSearchResultType transaction in transactionSearchResponse.PaymentTransactions)
                         {
                             TransactionItem ti = new TransactionItem()
                             {
@@ -158,16 +158,16 @@ namespace DALROTOR.APIMethods.Transaction
 
                 try
                 {
-                    TransactionSearchResponseType TransactionSearchResponse1 = client.TransactionSearch(ref credentials, req);
+                    TransactionSearchResponseType transactionSearchResponse = client.TransactionSearch(ref credentials, req);
 
-                    if (TransactionSearchResponse1.Errors != null)
+                    if (transactionSearchResponse.Errors != null)
                     {
                         // Same exact-text match on the first error as in the date search.
-                        if (TransactionSearchResponse1.Errors[0].LongMessage == "The number of results were truncated. Please change your search parameters if you wish to see all your results.")
+                        if (transactionSearchResponse.Errors[0].LongMessage == "The number of results were truncated. Please change your search parameters if you wish to see all your results.")
                         {
                             resp.errorMessage = "1";
                             resp.errorOccured = true;
-                            foreach (PaymentTransactionSearchResultType transaction in TransactionSearchResponse1.PaymentTransactions)
+                            foreach (PaymentTransactionSearchResultType transaction in transactionSearchResponse.PaymentTransactions)
                             {
                                 TransactionItem ti = new TransactionItem()
                                 {
@@ -188,7 +188,7 @@ namespace DALROTOR.APIMethods.Transaction
                         else
                         {
                             // If APi Call Failed...  
-                            foreach (ErrorType error in TransactionSearchResponse1.Errors)
+                            foreach (ErrorType error in transactionSearchResponse.Errors)
                             {
                                 resp.errorOccured = true;
                                 // Only the last error survives, as in the date search.
@@ -196,9 +196,9 @@ namespace DALROTOR.APIMethods.Transaction
                             }
                         }
                     }
-                    else if (TransactionSearchResponse1.PaymentTransactions != null)
+                    else if (transactionSearchResponse.PaymentTransactions != null)
                     {
-                        foreach (PaymentTransactionSearchResultType transaction in TransactionSearchResponse1.PaymentTransactions)
+                        foreach (PaymentTransactionSearchResultType transaction in transactionSearchResponse.PaymentTransactions)
                         {
                             TransactionItem ti = new TransactionItem()
                             {
