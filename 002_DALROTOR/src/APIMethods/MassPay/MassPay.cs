@@ -29,13 +29,11 @@ namespace DALROTOR.APIMethods.MassPay
                     MassPayRequestItemType MassPayRequestItem = new MassPayRequestItemType();
                     // The amount is passed through as text; no parsing or range check happens
                     // here, the provider validates it.
-                    BasicAmountType basicAmount = new BasicAmountType
+                    MassPayRequestItem.Amount = new BasicAmountType
                     {
                         Value = item.value,
                         currencyID = CurrencyTypeMatcher.MatchCode(item.currency)
                     };
-
-                    MassPayRequestItem.Amount = basicAmount; ;
                     MassPayRequestItem.ReceiverEmail = item.receiverEmail;
                     MassPayRequestItem.Note = item.note;
 
@@ -85,7 +83,7 @@ namespace DALROTOR.APIMethods.MassPay
                     return new MassPayResponse()
                     {
                       errorOccured = true,
-                      errorMessage = ex.Message.ToString()   
+                      errorMessage = ex.Message
                     };
                 }
             }

@@ -227,7 +227,7 @@ namespace DALROTOR.APIMethods.Transaction
                 {
                     client.Abort();
                     resp.errorOccured = true;
-                    resp.errorMessage = ex.Message.ToString();
+                    resp.errorMessage = ex.Message;
                     // Processing for an exception if the API Call returned an exception.
                 }
             }
