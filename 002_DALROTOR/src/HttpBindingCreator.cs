@@ -53,11 +53,11 @@ namespace DALROTOR
 
         }
 
-        public static EndpointAddress SetEndpointAddress(bool setSandbox)
+        public static EndpointAddress CreateEndpointAddress(bool sandbox)
         {
-            // Transport security requires an https address, which both endpoints use. setSandbox
+            // Transport security requires an https address, which both endpoints use. sandbox
             // picks the test endpoint.
-            if (setSandbox) return new EndpointAddress("https://api-3t.sandbox.paypal.com/2.0/");
+            if (sandbox) return new EndpointAddress("https://api-3t.sandbox.paypal.com/2.0/");
             else return new EndpointAddress("https://api-3t.paypal.com/2.0/");
         }
     }

@@ -21,7 +21,7 @@ namespace DALROTOR
                 }
             };
             binding = HttpBindingCreator.CreateHttpBinding(true);
-            address = HttpBindingCreator.SetEndpointAddress(sandbox);
+            address = HttpBindingCreator.CreateEndpointAddress(sandbox);
         }
 
         public CustomSecurityHeaderType credentials
