@@ -129,14 +129,14 @@ namespace mPayPalAbruf
         private void StartCall()
         {
             _selectedAccounts.Clear();
-            foreach (var account in Enumerable.Cast<object>(GRID_Accounts.SelectedItems).Select(item => item as Account))
+            foreach (var account in GRID_Accounts.SelectedItems.Cast<Account>())
             {
                 _selectedAccounts.Add(account);
             }
             // If nothing is selected, every account in the grid is fetched.
             if (GRID_Accounts.SelectedIndex == -1)
             {
-                foreach (var account in Enumerable.Cast<object>(GRID_Accounts.Items).Select(item => item as Account))
+                foreach (var account in GRID_Accounts.Items.Cast<Account>())
                 {
                     _selectedAccounts.Add(account);
                 }

@@ -116,8 +116,8 @@ namespace mPayPalAbruf
             for (int j = 0; j <= datasetByDate.Rows.Count - 1; j++)
             {
                 var date = Convert.ToDateTime(datasetByDate.Rows[j].ItemArray[1]);
-                var trasactionSum = Convert.ToDecimal(datasetByDate.Rows[j].ItemArray[0]);
-                transactionsGroupedByDate.Add(date, trasactionSum);
+                var transactionSum = Convert.ToDecimal(datasetByDate.Rows[j].ItemArray[0]);
+                transactionsGroupedByDate.Add(date, transactionSum);
             }
             return transactionsGroupedByDate;
         }
